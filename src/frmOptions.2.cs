@@ -10,7 +10,7 @@ namespace Rugby_Scoreboard_Standard
         /// Two events, DefaultClicked and SoundChanged, are moved together whenever the control is
         /// replaced. Both must stay in the remove and add blocks or one will be lost or doubled.
         /// </summary>
-        internal virtual MD.Options.SoundSelect ssEndOfTimeout
+        internal virtual GALRARIX.Options.SoundSelect ssEndOfTimeout
         {
             get
             {
@@ -24,9 +24,9 @@ namespace Rugby_Scoreboard_Standard
             {
                 // The same delegate instance is used for both the removal and the addition.
                 // Removal also matches by target and method, so a fresh delegate would work too.
-                MD.Options.SoundSelect.DefaultClickedEventHandler obj = ssEndOfTimeout_DefaultClicked;
-                MD.Options.SoundSelect.DefaultClickedEventHandler obj2 = obj;
-                MD.Options.SoundSelect.SoundChangedEventHandler obj3 = ssEndOfTimeout_SoundChanged;
+                GALRARIX.Options.SoundSelect.DefaultClickedEventHandler obj = ssEndOfTimeout_DefaultClicked;
+                GALRARIX.Options.SoundSelect.DefaultClickedEventHandler obj2 = obj;
+                GALRARIX.Options.SoundSelect.SoundChangedEventHandler obj3 = ssEndOfTimeout_SoundChanged;
 
                 // Handlers are detached from the outgoing control before the field changes.
                 // Without this the old control would keep calling into this form, and reassigning
@@ -58,7 +58,7 @@ namespace Rugby_Scoreboard_Standard
                 _TabPage5 = value;
             }
         }
-        internal virtual MD.HttpRemote.RemoteOptions roRemote
+        internal virtual GALRARIX.HttpRemote.RemoteOptions roRemote
         {
             get
             {
@@ -70,9 +70,9 @@ namespace Rugby_Scoreboard_Standard
             {
                 // Both ConfigChanged and RunningChanged are tracked, so the form hears about
                 // configuration edits and start/stop changes separately.
-                MD.HttpRemote.RemoteOptions.ConfigChangedEventHandler obj = roRemote_ConfigChanged;
-                MD.HttpRemote.RemoteOptions.ConfigChangedEventHandler obj2 = obj;
-                MD.HttpRemote.RemoteOptions.RunningChangedEventHandler obj3 = roRemote_RunningChanged;
+                GALRARIX.HttpRemote.RemoteOptions.ConfigChangedEventHandler obj = roRemote_ConfigChanged;
+                GALRARIX.HttpRemote.RemoteOptions.ConfigChangedEventHandler obj2 = obj;
+                GALRARIX.HttpRemote.RemoteOptions.RunningChangedEventHandler obj3 = roRemote_RunningChanged;
 
                 // The remote options control follows the same detach-then-attach order as the
                 // other controls with events.
@@ -93,7 +93,7 @@ namespace Rugby_Scoreboard_Standard
         /// The key selectors carry no event wiring here. Their values are only read from the field,
         /// so changing a selection raises nothing in this form.
         /// </summary>
-        internal virtual MD.Options.KeySelect ksScoreVisitorPlus2
+        internal virtual GALRARIX.Options.KeySelect ksScoreVisitorPlus2
         {
             get
             {
@@ -105,7 +105,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksScoreVisitorPlus2 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksScoreHomePlus2
+        internal virtual GALRARIX.Options.KeySelect ksScoreHomePlus2
         {
             get
             {
@@ -117,7 +117,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksScoreHomePlus2 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksScoreVisitorMinus1
+        internal virtual GALRARIX.Options.KeySelect ksScoreVisitorMinus1
         {
             get
             {
@@ -129,7 +129,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksScoreVisitorMinus1 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksScoreHomeMinus1
+        internal virtual GALRARIX.Options.KeySelect ksScoreHomeMinus1
         {
             get
             {
@@ -141,7 +141,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksScoreHomeMinus1 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksScoreVisitorPlus3
+        internal virtual GALRARIX.Options.KeySelect ksScoreVisitorPlus3
         {
             get
             {
@@ -153,7 +153,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksScoreVisitorPlus3 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksScoreHomePlus3
+        internal virtual GALRARIX.Options.KeySelect ksScoreHomePlus3
         {
             get
             {
@@ -165,7 +165,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksScoreHomePlus3 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksClearValue
+        internal virtual GALRARIX.Options.KeySelect ksClearValue
         {
             get
             {
@@ -177,7 +177,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksClearValue = value;
             }
         }
-        internal virtual MD.Options.PictureSelect psBackgroundPicture
+        internal virtual GALRARIX.Options.PictureSelect psBackgroundPicture
         {
             get
             {
@@ -189,8 +189,8 @@ namespace Rugby_Scoreboard_Standard
             {
                 // PictureChanged is the only event taken from the picture selectors. The banner
                 // selector below is wired the same way to its own handler.
-                MD.Options.PictureSelect.PictureChangedEventHandler obj = psBackgroundPicture_PictureChanged;
-                MD.Options.PictureSelect.PictureChangedEventHandler obj2 = obj;
+                GALRARIX.Options.PictureSelect.PictureChangedEventHandler obj = psBackgroundPicture_PictureChanged;
+                GALRARIX.Options.PictureSelect.PictureChangedEventHandler obj2 = obj;
                 if (_psBackgroundPicture != null)
                 {
                     _psBackgroundPicture.PictureChanged -= obj2;
@@ -286,7 +286,7 @@ namespace Rugby_Scoreboard_Standard
                 _lblDuplicateKeyDelay = value;
             }
         }
-        internal virtual MD.Options.MediaSelect msVideo3
+        internal virtual GALRARIX.Options.MediaSelect msVideo3
         {
             get
             {
@@ -298,8 +298,8 @@ namespace Rugby_Scoreboard_Standard
             {
                 // The video selectors subscribe to MediaChanging, a before-change event, rather
                 // than an after-change one. Each of the three selectors has its own handler.
-                MD.Options.MediaSelect.MediaChangingEventHandler obj = msVideo3_MediaChanging;
-                MD.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj = msVideo3_MediaChanging;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
                 if (_msVideo3 != null)
                 {
                     _msVideo3.MediaChanging -= obj2;
@@ -311,7 +311,7 @@ namespace Rugby_Scoreboard_Standard
                 }
             }
         }
-        internal virtual MD.Options.MediaSelect msVideo2
+        internal virtual GALRARIX.Options.MediaSelect msVideo2
         {
             get
             {
@@ -321,8 +321,8 @@ namespace Rugby_Scoreboard_Standard
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.Options.MediaSelect.MediaChangingEventHandler obj = msVideo2_MediaChanging;
-                MD.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj = msVideo2_MediaChanging;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
                 if (_msVideo2 != null)
                 {
                     _msVideo2.MediaChanging -= obj2;
@@ -334,7 +334,7 @@ namespace Rugby_Scoreboard_Standard
                 }
             }
         }
-        internal virtual MD.Options.MediaSelect msVideo1
+        internal virtual GALRARIX.Options.MediaSelect msVideo1
         {
             get
             {
@@ -344,8 +344,8 @@ namespace Rugby_Scoreboard_Standard
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.Options.MediaSelect.MediaChangingEventHandler obj = msVideo1_MediaChanging;
-                MD.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj = msVideo1_MediaChanging;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
                 if (_msVideo1 != null)
                 {
                     _msVideo1.MediaChanging -= obj2;
@@ -381,7 +381,7 @@ namespace Rugby_Scoreboard_Standard
                 _Label6 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksVideo3
+        internal virtual GALRARIX.Options.KeySelect ksVideo3
         {
             get
             {
@@ -393,7 +393,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksVideo3 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksVideo2
+        internal virtual GALRARIX.Options.KeySelect ksVideo2
         {
             get
             {
@@ -405,7 +405,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksVideo2 = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksShowScoreboard
+        internal virtual GALRARIX.Options.KeySelect ksShowScoreboard
         {
             get
             {
@@ -417,7 +417,7 @@ namespace Rugby_Scoreboard_Standard
                 _ksShowScoreboard = value;
             }
         }
-        internal virtual MD.Options.KeySelect ksVideo1
+        internal virtual GALRARIX.Options.KeySelect ksVideo1
         {
             get
             {
@@ -441,7 +441,7 @@ namespace Rugby_Scoreboard_Standard
                 _gbScoreboardTop = value;
             }
         }
-        internal virtual MD.Options.PictureSelect psScoreboardBanner
+        internal virtual GALRARIX.Options.PictureSelect psScoreboardBanner
         {
             get
             {
@@ -451,8 +451,8 @@ namespace Rugby_Scoreboard_Standard
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MD.Options.PictureSelect.PictureChangedEventHandler obj = psScoreboardBanner_PictureChanged;
-                MD.Options.PictureSelect.PictureChangedEventHandler obj2 = obj;
+                GALRARIX.Options.PictureSelect.PictureChangedEventHandler obj = psScoreboardBanner_PictureChanged;
+                GALRARIX.Options.PictureSelect.PictureChangedEventHandler obj2 = obj;
                 if (_psScoreboardBanner != null)
                 {
                     _psScoreboardBanner.PictureChanged -= obj2;
@@ -487,7 +487,7 @@ namespace Rugby_Scoreboard_Standard
                     }
                 }
             }
-            internal virtual MD.Options.TextSelect tsTitle
+            internal virtual GALRARIX.Options.TextSelect tsTitle
             {
                 get
                 {
@@ -498,8 +498,8 @@ namespace Rugby_Scoreboard_Standard
                 set
                 {
                     // This is TextSelect's own TextChanged handler type, not Control.TextChanged.
-                    MD.Options.TextSelect.TextChangedEventHandler obj = tsTitle_TextChanged;
-                    MD.Options.TextSelect.TextChangedEventHandler obj2 = obj;
+                    GALRARIX.Options.TextSelect.TextChangedEventHandler obj = tsTitle_TextChanged;
+                    GALRARIX.Options.TextSelect.TextChangedEventHandler obj2 = obj;
                     if (_tsTitle != null)
                     {
                         _tsTitle.TextChanged -= obj2;
@@ -533,7 +533,7 @@ namespace Rugby_Scoreboard_Standard
                     }
                 }
             }
-            internal virtual MD.Options.KeySelect ksScoreVisitorPlus5
+            internal virtual GALRARIX.Options.KeySelect ksScoreVisitorPlus5
             {
                 get
                 {
@@ -545,7 +545,7 @@ namespace Rugby_Scoreboard_Standard
                     _ksScoreVisitorPlus5 = value;
                 }
             }
-            internal virtual MD.Options.KeySelect ksScoreHomePlus5
+            internal virtual GALRARIX.Options.KeySelect ksScoreHomePlus5
             {
                 get
                 {
@@ -653,6 +653,400 @@ namespace Rugby_Scoreboard_Standard
         private void frmOptions_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
 
+        }
+
+        /// <summary>
+        /// The sound that the scoreboard plays of its own; a selector set back to Default holds it.
+        /// </summary>
+        private const string DEFAULT_SOUND = "(Default)";
+
+        /// <summary>
+        /// Takes the program's options into the page stores and puts every stored value, or its
+        /// default, into its control. Change handlers store nothing until this is done.
+        /// </summary>
+        private void frmOptions_Load(object sender, System.EventArgs e)
+        {
+            PageOptionStore.Copy(ref modScoreboard.SBOptions);
+            ScoreBannerPageOptionStore.Copy(ref modScoreboard.ScoreBannerColorOptions);
+
+            KeyT.Add(ksStartStopClock, "KeyStartStopClock", Keys.Space);
+            KeyT.Add(ksResetClock, "KeyResetClock", Keys.R);
+            KeyT.Add(ksGameClockSwitch, "KeyGameClockSwitch", Keys.G);
+            KeyT.Add(ksBuzzer, "KeyBuzzer", Keys.B);
+            KeyT.Add(ksTimeOut, "KeyTimeOut", Keys.T);
+            KeyT.Add(ksPeriodPlus1, "KeyPeriodPlus1", Keys.P);
+            KeyT.Add(ksNewGame, "KeyNewGame", Keys.N);
+            KeyT.Add(ksClearValue, "KeyClearValue", Keys.C);
+            KeyT.Add(ksShowScoreboard, "KeyShowScoreboard", Keys.S);
+            KeyT.Add(ksVideo1, "KeyVideo1", Keys.F1);
+            KeyT.Add(ksVideo2, "KeyVideo2", Keys.F2);
+            KeyT.Add(ksVideo3, "KeyVideo3", Keys.F3);
+            KeyT.Add(ksScoreHomePlus1, "KeyScoreHomePlus1", Keys.D1);
+            KeyT.Add(ksScoreHomePlus2, "KeyScoreHomePlus2", Keys.D2);
+            KeyT.Add(ksScoreHomePlus3, "KeyScoreHomePlus3", Keys.D3);
+            KeyT.Add(ksScoreHomePlus5, "KeyScoreHomePlus5", Keys.D5);
+            KeyT.Add(ksScoreHomeMinus1, "KeyScoreHomeMinus1", Keys.Q);
+            KeyT.Add(ksScoreVisitorPlus1, "KeyScoreVisitorPlus1", Keys.NumPad1);
+            KeyT.Add(ksScoreVisitorPlus2, "KeyScoreVisitorPlus2", Keys.NumPad2);
+            KeyT.Add(ksScoreVisitorPlus3, "KeyScoreVisitorPlus3", Keys.NumPad3);
+            KeyT.Add(ksScoreVisitorPlus5, "KeyScoreVisitorPlus5", Keys.NumPad5);
+            KeyT.Add(ksScoreVisitorMinus1, "KeyScoreVisitorMinus1", Keys.Subtract);
+            KeyT.ToControls();
+
+            ColorT.Add(csFormBackground, "ColorFormBackground", System.Drawing.Color.Black);
+            ColorT.Add(csText, "ColorText", System.Drawing.Color.White);
+            ColorT.Add(csNumberBackground, "ColorNumberBackground", System.Drawing.Color.Black);
+            ColorT.Add(csScores, "ColorScores", System.Drawing.Color.Yellow);
+            ColorT.Add(csPeriodTime, "ColorPeriodTime", System.Drawing.Color.Red);
+            ColorT.Add(csPeriod, "ColorPeriod", System.Drawing.Color.Lime);
+            ColorT.Add(csSelectedElement, "ColorSelectedElement", System.Drawing.Color.Cyan);
+            ColorT.ToControls();
+
+            ScoreBannerColorT.Add(csBackground, "Background", System.Drawing.Color.Black);
+            ScoreBannerColorT.Add(csTitleForecolor, "TitleForecolor", System.Drawing.Color.White);
+            ScoreBannerColorT.Add(csSeparators, "Separators", System.Drawing.Color.Gray);
+            ScoreBannerColorT.Add(csTimeForeground, "TimeForeground", System.Drawing.Color.White);
+            ScoreBannerColorT.Add(csTimeBackground, "TimeBackground", System.Drawing.Color.DarkBlue);
+            ScoreBannerColorT.Add(csPeriodForeground, "PeriodForeground", System.Drawing.Color.White);
+            ScoreBannerColorT.Add(csPeriodBackground, "PeriodBackground", System.Drawing.Color.DarkRed);
+            ScoreBannerColorT.Add(csNameForecolorHome, "NameForecolorHome", System.Drawing.Color.White);
+            ScoreBannerColorT.Add(csNameBackcolorHome, "NameBackcolorHome", System.Drawing.Color.Blue);
+            ScoreBannerColorT.Add(csScoreForecolorHome, "ScoreForecolorHome", System.Drawing.Color.Black);
+            ScoreBannerColorT.Add(csScoreBackcolorHome, "ScoreBackcolorHome", System.Drawing.Color.White);
+            ScoreBannerColorT.Add(csNameForecolorVisitor, "NameForecolorVisitor", System.Drawing.Color.White);
+            ScoreBannerColorT.Add(csNameBackcolorVisitor, "NameBackcolorVisitor", System.Drawing.Color.Red);
+            ScoreBannerColorT.Add(csScoreForecolorVisitor, "ScoreForecolorVisitor", System.Drawing.Color.Black);
+            ScoreBannerColorT.Add(csScoreBackcolorVisitor, "ScoreBackcolorVisitor", System.Drawing.Color.White);
+            ScoreBannerColorT.Add(csChromaKeyBackground, "ChromaKeyBackground", System.Drawing.Color.Lime);
+            ScoreBannerColorT.ToControls();
+
+            MediaT.Add(msVideo1, "Video1", "");
+            MediaT.Add(msVideo2, "Video2", "");
+            MediaT.Add(msVideo3, "Video3", "");
+            MediaT.ToControls();
+
+            udSelectedThickness.Value = PageOptionStore.GetInteger("SelectedThickness", 2);
+            tsTeamNameHome.Text = PageOptionStore.GetString("TeamNameHome", "Home");
+            tsTeamNameVisitor.Text = PageOptionStore.GetString("TeamNameVisitor", "Visitor");
+            psTeamLogoHome.Picture = BytesToPicture(PageOptionStore["TeamLogoHome"]);
+            psTeamLogoVisitor.Picture = BytesToPicture(PageOptionStore["TeamLogoVisitor"]);
+            ssBuzzer.Sound = PageOptionStore.GetString("SoundBuzzer", DEFAULT_SOUND);
+            ssEndOfPeriod.Sound = PageOptionStore.GetString("SoundEndOfPeriod", DEFAULT_SOUND);
+            ssEndOfTimeout.Sound = PageOptionStore.GetString("SoundEndOfTimeout", DEFAULT_SOUND);
+
+            tsPeriodLength.Time = System.TimeSpan.FromSeconds(PageOptionStore.GetInteger("PeriodLength", 40 * 60));
+            tsTimeOutLength.Time = System.TimeSpan.FromSeconds(PageOptionStore.GetInteger("TimeOutLength", 60));
+            cdsPeriodDirection.ClockDirectionSetting = (GALRARIX.Timing.TimeKeeper.CountDirectionEnum)PageOptionStore.GetInteger("PeriodDirection", (int)GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Down);
+            dsDigitType.DigitTypeSetting = (GALRARIX.LED.LEDTypeEnum)PageOptionStore.GetInteger("DigitType", (int)GALRARIX.LED.LEDTypeEnum.Segments);
+            tsPeriodHalf.Text = PageOptionStore.GetString("PeriodName", "Half");
+            tsTitle.Text = PageOptionStore.GetString("Title", "Rugby Scoreboard");
+            psScoreboard.Picture = BytesToPicture(PageOptionStore["ScoreboardPicture"]);
+            psBackgroundPicture.Picture = BytesToPicture(PageOptionStore["BackgroundPicture"]);
+            psScoreboardBanner.Picture = BytesToPicture(PageOptionStore["ScoreboardBanner"]);
+            chkShowControlScreen.Checked = PageOptionStore.GetBoolean("ShowControlScreen", true);
+            chkShowDisplayScreen.Checked = PageOptionStore.GetBoolean("ShowDisplayScreen", true);
+            chkShowScoreBannerScreen.Checked = PageOptionStore.GetBoolean("ShowScoreBannerScreen", false);
+            chkSaveWindowState.Checked = PageOptionStore.GetBoolean("SaveWindowState", true);
+            chkShowPeriod.Checked = PageOptionStore.GetBoolean("ShowPeriod", true);
+            chkKeyDebounceEnabled.Checked = PageOptionStore.GetBoolean("KeyDebounceEnabled", false);
+            nudDuplicateKeyDelay.Value = PageOptionStore.GetInteger("DuplicateKeyDelay", 500);
+            nudScoreIncrement1Value.Value = PageOptionStore.GetInteger("ScoreIncrement1Value", 5);
+            rbScoreboardTopBanner.Checked = PageOptionStore.GetBoolean("ScoreboardTopBanner", false);
+            rbScoreboardTopTitle.Checked = !rbScoreboardTopBanner.Checked;
+
+            roRemote.PortAuto = PageOptionStore.GetBoolean("RemotePortAuto", true);
+            roRemote.Port = PageOptionStore.GetInteger("RemotePort", 8080);
+            roRemote.Username = PageOptionStore.GetString("RemoteUsername", "");
+            roRemote.Password = PageOptionStore.GetString("RemotePassword", "");
+            roRemote.Running = PageOptionStore.GetBoolean("RemoteRunning", false);
+
+            ShowUsableControls();
+            m_Loading = false;
+        }
+
+        /// <summary>
+        /// The duplicate key delay is usable only while duplicate keys are prevented; the title
+        /// or the banner, whichever tops the scoreboard.
+        /// </summary>
+        private void ShowUsableControls()
+        {
+            nudDuplicateKeyDelay.Enabled = chkKeyDebounceEnabled.Checked;
+            lblDuplicateKeyDelay.Enabled = chkKeyDebounceEnabled.Checked;
+            tsTitle.Enabled = rbScoreboardTopTitle.Checked;
+            psScoreboardBanner.Enabled = rbScoreboardTopBanner.Checked;
+        }
+
+        private static byte[] PictureToBytes(System.Drawing.Image picture)
+        {
+            if (picture == null)
+                return null;
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                picture.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                return stream.ToArray();
+            }
+        }
+
+        private static System.Drawing.Image BytesToPicture(object bytes)
+        {
+            return bytes == null ? null : System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])bytes));
+        }
+
+        /// <summary>
+        /// Sets a value in the page store, unless the window is still loading.
+        /// </summary>
+        private void StoreOption(string name, object value)
+        {
+            if (!m_Loading)
+                PageOptionStore[name] = value;
+        }
+
+        /// <summary>
+        /// The key and colour selectors raise no events: their values are read here.
+        /// </summary>
+        private void btnOk_Click(object sender, System.EventArgs e)
+        {
+            KeyT.FromControls();
+            ColorT.FromControls();
+            ScoreBannerColorT.FromControls();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
+        }
+
+        private void btnCancel_Click(object sender, System.EventArgs e)
+        {
+            DialogResult = System.Windows.Forms.DialogResult.Cancel;
+        }
+
+        private void btnResetKeys_Click(object sender, System.EventArgs e)
+        {
+            KeyT.ResetControls();
+        }
+
+        private void lblScorePlus5Details_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            MessageBox.Show(this, "The two Score +" + nudScoreIncrement1Value.Value + " keys add the additional score change amount to the home or the visitor score." + System.Environment.NewLine + System.Environment.NewLine +
+                "The amount (4 to 9) is set on the Other Settings tab, under \"Additional score change amount\"; these keys' labels show it.", "Score +" + nudScoreIncrement1Value.Value + " keys", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnPrintForm_Click(object sender, System.EventArgs e)
+        {
+            PrintDialog1.PrinterSettings = PrintForm1.PrinterSettings;
+            if (PrintDialog1.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
+                return;
+            PrintForm1.PrinterSettings = PrintDialog1.PrinterSettings;
+            PrintForm1.Print();
+        }
+
+        private void ksBuzzer_Load(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void btnResetColors_Click(object sender, System.EventArgs e)
+        {
+            ColorT.ResetControls();
+        }
+
+        private void udSelectedThickness_ValueChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("SelectedThickness", (int)udSelectedThickness.Value);
+        }
+
+        private void btnResetScoreBannerColors_Click(object sender, System.EventArgs e)
+        {
+            ScoreBannerColorT.ResetControls();
+        }
+
+        private void ColorSelect6_Load(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void tsTeamNameHome_TextChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("TeamNameHome", tsTeamNameHome.Text);
+        }
+
+        private void tsTeamNameVisitor_TextChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("TeamNameVisitor", tsTeamNameVisitor.Text);
+        }
+
+        private void psTeamLogoHome_PictureChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("TeamLogoHome", PictureToBytes(psTeamLogoHome.Picture));
+        }
+
+        private void psTeamLogoVisitor_PictureChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("TeamLogoVisitor", PictureToBytes(psTeamLogoVisitor.Picture));
+        }
+
+        /// <summary>
+        /// Each video's new file is stored before the selector shows it.
+        /// </summary>
+        private void msVideo1_MediaChanging(object sender, GALRARIX.Options.MediaChangingEventArgs e)
+        {
+            if (!m_Loading)
+                MediaT.Store(msVideo1, e.NewMedia);
+        }
+
+        private void msVideo2_MediaChanging(object sender, GALRARIX.Options.MediaChangingEventArgs e)
+        {
+            if (!m_Loading)
+                MediaT.Store(msVideo2, e.NewMedia);
+        }
+
+        private void msVideo3_MediaChanging(object sender, GALRARIX.Options.MediaChangingEventArgs e)
+        {
+            if (!m_Loading)
+                MediaT.Store(msVideo3, e.NewMedia);
+        }
+
+        private void ssBuzzer_SoundChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("SoundBuzzer", ssBuzzer.Sound);
+        }
+
+        private void ssBuzzer_DefaultClicked(object sender, System.EventArgs e)
+        {
+            ssBuzzer.Sound = DEFAULT_SOUND;
+        }
+
+        private void ssEndOfPeriod_SoundChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("SoundEndOfPeriod", ssEndOfPeriod.Sound);
+        }
+
+        private void ssEndOfPeriod_DefaultClicked(object sender, System.EventArgs e)
+        {
+            ssEndOfPeriod.Sound = DEFAULT_SOUND;
+        }
+
+        private void ssEndOfTimeout_SoundChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("SoundEndOfTimeout", ssEndOfTimeout.Sound);
+        }
+
+        private void ssEndOfTimeout_DefaultClicked(object sender, System.EventArgs e)
+        {
+            ssEndOfTimeout.Sound = DEFAULT_SOUND;
+        }
+
+        private void tsPeriodLength_TimeChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("PeriodLength", (int)tsPeriodLength.Time.TotalSeconds);
+        }
+
+        private void tsTimeOutLength_TimeChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("TimeOutLength", (int)tsTimeOutLength.Time.TotalSeconds);
+        }
+
+        private void cdsPeriodDirection_ClockDirectionChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("PeriodDirection", (int)cdsPeriodDirection.ClockDirectionSetting);
+        }
+
+        private void dsDigitType_DigitTypeChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("DigitType", (int)dsDigitType.DigitTypeSetting);
+        }
+
+        private void tsPeriodHalf_TextChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("PeriodName", tsPeriodHalf.Text);
+        }
+
+        private void tsTitle_TextChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("Title", tsTitle.Text);
+        }
+
+        private void psScoreboard_PictureChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("ScoreboardPicture", PictureToBytes(psScoreboard.Picture));
+        }
+
+        private void psBackgroundPicture_PictureChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("BackgroundPicture", PictureToBytes(psBackgroundPicture.Picture));
+        }
+
+        private void psScoreboardBanner_PictureChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("ScoreboardBanner", PictureToBytes(psScoreboardBanner.Picture));
+        }
+
+        private void chkShowControlScreen_Click(object sender, System.EventArgs e)
+        {
+            StoreOption("ShowControlScreen", chkShowControlScreen.Checked);
+        }
+
+        private void chkShowDisplayScreen_Click(object sender, System.EventArgs e)
+        {
+            StoreOption("ShowDisplayScreen", chkShowDisplayScreen.Checked);
+        }
+
+        private void chkShowScoreBannerScreen_Click(object sender, System.EventArgs e)
+        {
+            StoreOption("ShowScoreBannerScreen", chkShowScoreBannerScreen.Checked);
+        }
+
+        private void chkSaveWindowState_Click(object sender, System.EventArgs e)
+        {
+            StoreOption("SaveWindowState", chkSaveWindowState.Checked);
+        }
+
+        private void chkShowPeriod_Click(object sender, System.EventArgs e)
+        {
+            StoreOption("ShowPeriod", chkShowPeriod.Checked);
+        }
+
+        private void chkKeyDebounceEnabled_Click(object sender, System.EventArgs e)
+        {
+            StoreOption("KeyDebounceEnabled", chkKeyDebounceEnabled.Checked);
+            ShowUsableControls();
+        }
+
+        private void nudDuplicateKeyDelay_ValueChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("DuplicateKeyDelay", (int)nudDuplicateKeyDelay.Value);
+        }
+
+        /// <summary>
+        /// The additional amount is what the two Score +5 keys add: their labels show it.
+        /// </summary>
+        private void nudScoreIncrement1Value_ValueChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("ScoreIncrement1Value", (int)nudScoreIncrement1Value.Value);
+            ksScoreHomePlus5.KeyLabel = "Score +" + nudScoreIncrement1Value.Value + ":";
+            ksScoreVisitorPlus5.KeyLabel = ksScoreHomePlus5.KeyLabel;
+        }
+
+        private void rbScoreboardTopTitle_Click(object sender, System.EventArgs e)
+        {
+            StoreOption("ScoreboardTopBanner", false);
+            ShowUsableControls();
+        }
+
+        private void rbScoreboardTopBanner_Click(object sender, System.EventArgs e)
+        {
+            StoreOption("ScoreboardTopBanner", true);
+            ShowUsableControls();
+        }
+
+        private void roRemote_ConfigChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("RemotePortAuto", roRemote.PortAuto);
+            StoreOption("RemotePort", roRemote.Port);
+            StoreOption("RemoteUsername", roRemote.Username);
+            StoreOption("RemotePassword", roRemote.Password);
+        }
+
+        private void roRemote_RunningChanged(object sender, System.EventArgs e)
+        {
+            StoreOption("RemoteRunning", roRemote.Running);
         }
     }
 }

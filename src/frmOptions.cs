@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using MD.Options;
+using GALRARIX.Options;
 using Microsoft.VisualBasic.PowerPacks.Printing;
 using Score_Banner_Pro;
 
