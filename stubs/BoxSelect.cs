@@ -24,7 +24,13 @@ namespace GALRARIX.Options
         protected string Caption
         {
             get { return m_Label.Text; }
-            set { m_Label.Text = value; DoLayout(); }
+            set
+            {
+                m_Label.Text = value;
+                // Whether the label stands above the box depends on its text.
+                if (m_LabelWidth == 0)
+                    DoLayout();
+            }
         }
 
         public long LabelWidth

@@ -1,5 +1,5 @@
 // Stand-in for the PrintForm component of the Visual Basic PowerPacks (served by no registry):
-// prints a picture of a form's client area through System.Drawing.Printing.
+// prints a picture of a form's client area, as the screen shows it, through System.Drawing.Printing.
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -30,7 +30,11 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing
             using (Bitmap picture = new Bitmap(area.Width, area.Height))
             using (PrintDocument document = new PrintDocument { DocumentName = DocumentName })
             {
-                Form.DrawToBitmap(picture, area);
+                // The picture is taken from the screen, as the window shows it.
+                Application.DoEvents();
+                Form.Refresh();
+                using (Graphics graphics = Graphics.FromImage(picture))
+                    graphics.CopyFromScreen(Form.PointToScreen(Point.Empty), Point.Empty, area.Size);
                 if (PrinterSettings != null)
                     document.PrinterSettings = PrinterSettings;
                 if (PrintAction == PrintAction.PrintToFile)
@@ -38,7 +42,12 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing
                     document.PrinterSettings.PrintToFile = true;
                     document.PrinterSettings.PrintFileName = PrintFileName;
                 }
-                document.PrintPage += (sender, e) => e.Graphics.DrawImage(picture, e.MarginBounds.Location);
+                document.PrintPage += (sender, e) =>
+                {
+                    // The picture keeps its shape and fits within the margins.
+                    float scale = System.Math.Min(1f, System.Math.Min((float)e.MarginBounds.Width / area.Width, (float)e.MarginBounds.Height / area.Height));
+                    e.Graphics.DrawImage(picture, e.MarginBounds.X, e.MarginBounds.Y, area.Width * scale, area.Height * scale);
+                };
                 document.Print();
             }
         }
