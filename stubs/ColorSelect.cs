@@ -10,7 +10,7 @@ namespace GALRARIX.Options
     {
         private readonly Label m_Label = new Label { Location = new Point(0, 0), AutoSize = true };
         private readonly Panel m_Swatch = new Panel { BorderStyle = BorderStyle.FixedSingle, Bounds = new Rectangle(0, 16, 30, 21) };
-        private readonly Button m_Change = new Button { Bounds = new Rectangle(34, 15, 60, 23) };
+        private readonly Button m_Change = new Button { Bounds = new Rectangle(34, 16, 60, 23) };
         private Color m_Color = Color.Empty;
 
         public ColorSelect()

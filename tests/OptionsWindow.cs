@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Rugby_Scoreboard_Standard;
@@ -13,8 +14,6 @@ namespace Tests
     /// </summary>
     internal static class OptionsWindow
     {
-        public const string OptionsKey = @"Software\Rugby Scoreboard Standard";
-
         /// <summary>Forgets every saved option, as on a new machine.</summary>
         public static void ClearSaved()
         {
@@ -25,19 +24,30 @@ namespace Tests
         /// <summary>Runs the start; act works in the open window and closes it.</summary>
         public static void Start(Action<frmOptions> act)
         {
+            ExceptionDispatchInfo failure = null;
             EventHandler idle = null;
             idle = (sender, e) =>
             {
                 Application.Idle -= idle;
-                act((frmOptions)Application.OpenForms[0]);
+                frmOptions form = (frmOptions)Application.OpenForms[0];
+                try
+                {
+                    act(form);
+                }
+                catch (Exception ex)
+                {
+                    failure = ExceptionDispatchInfo.Capture(ex);
+                    form.Close();
+                }
             };
             Application.Idle += idle;
             modScoreboard.Main();
+            failure?.Throw();
         }
 
-        public static object Saved(string name)
+        public static object Saved(string name, string registryName = "Rugby Scoreboard Standard")
         {
-            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(OptionsKey))
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"Software\" + registryName))
                 return key?.GetValue(name);
         }
     }
