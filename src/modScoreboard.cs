@@ -15,7 +15,6 @@ namespace Rugby_Scoreboard_Standard
         [STAThread]
         public static void Main()
         {
-            Application.EnableVisualStyles();
             SBOptions.LoadFromRegistry("Rugby Scoreboard Standard");
             ScoreBannerColorOptions.LoadFromRegistry("Rugby Scoreboard Standard - Score Banner - Colors");
             new frmOptions().ShowDialog();
