@@ -131,7 +131,7 @@ namespace GALRARIX.Options
     {
         public delegate void MediaChangingEventHandler(object sender, MediaChangingEventArgs e);
 
-        /// <summary>Raised before Media changes; a handler may cancel the change.</summary>
+        /// <summary>Raised before Media changes, with the new file.</summary>
         public event MediaChangingEventHandler MediaChanging;
 
         private string m_Media;
@@ -149,10 +149,7 @@ namespace GALRARIX.Options
             {
                 if (value == m_Media)
                     return;
-                MediaChangingEventArgs e = new MediaChangingEventArgs(value);
-                MediaChanging?.Invoke(this, e);
-                if (e.Cancel)
-                    return;
+                MediaChanging?.Invoke(this, new MediaChangingEventArgs(value));
                 m_Media = value;
                 ShowFile(value);
             }
@@ -163,7 +160,7 @@ namespace GALRARIX.Options
         protected override void FileChosen(string file) { Media = file; }
     }
 
-    public class MediaChangingEventArgs : System.ComponentModel.CancelEventArgs
+    public class MediaChangingEventArgs : EventArgs
     {
         public MediaChangingEventArgs(string newMedia)
         {

@@ -37,11 +37,6 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing
                     graphics.CopyFromScreen(Form.PointToScreen(Point.Empty), Point.Empty, area.Size);
                 if (PrinterSettings != null)
                     document.PrinterSettings = PrinterSettings;
-                if (PrintAction == PrintAction.PrintToFile)
-                {
-                    document.PrinterSettings.PrintToFile = true;
-                    document.PrinterSettings.PrintFileName = PrintFileName;
-                }
                 document.PrintPage += (sender, e) =>
                 {
                     // The picture keeps its shape and fits within the margins.
