@@ -24,8 +24,6 @@ namespace GALRARIX.HttpRemote
         private readonly NumericUpDown m_Port = new NumericUpDown { Maximum = 65535, Bounds = new Rectangle(100, 52, 80, 20) };
         private readonly TextBox m_Username = new TextBox { Bounds = new Rectangle(100, 78, 150, 20) };
         private readonly TextBox m_Password = new TextBox { UseSystemPasswordChar = true, Bounds = new Rectangle(100, 104, 150, 20) };
-        private readonly Label m_EndPoint = new Label { Bounds = new Rectangle(0, 130, 350, 20) };
-        private IPEndPoint m_LocalEndPoint;
 
         public RemoteOptions()
         {
@@ -37,13 +35,11 @@ namespace GALRARIX.HttpRemote
             Controls.Add(m_Username);
             Controls.Add(new Label { Text = "Password:", Bounds = new Rectangle(0, 106, 100, 20) });
             Controls.Add(m_Password);
-            Controls.Add(m_EndPoint);
             m_Running.CheckedChanged += (sender, e) => RunningChanged?.Invoke(this, EventArgs.Empty);
             m_PortAuto.CheckedChanged += (sender, e) => { m_Port.Enabled = !m_PortAuto.Checked; OnConfigChanged(); };
             m_Port.ValueChanged += (sender, e) => OnConfigChanged();
             m_Username.TextChanged += (sender, e) => OnConfigChanged();
             m_Password.TextChanged += (sender, e) => OnConfigChanged();
-            LocalEndPoint = null;
         }
 
         public bool Running
@@ -77,15 +73,7 @@ namespace GALRARIX.HttpRemote
         }
 
         /// <summary>Where the running remote listens; null while it does not.</summary>
-        public IPEndPoint LocalEndPoint
-        {
-            get { return m_LocalEndPoint; }
-            set
-            {
-                m_LocalEndPoint = value;
-                m_EndPoint.Text = value == null ? "Address: (not listening)" : "Address: " + value;
-            }
-        }
+        public IPEndPoint LocalEndPoint { get; set; }
 
         private void OnConfigChanged()
         {
