@@ -834,7 +834,16 @@ namespace Rugby_Scoreboard_Standard
             if (PrintDialog1.ShowDialog(this) != System.Windows.Forms.DialogResult.OK)
                 return;
             PrintForm1.PrinterSettings = PrintDialog1.PrinterSettings;
-            PrintForm1.Print();
+            // Where no printer is installed, the print dialog still answers OK: the user is told,
+            // and the window stays open with its changes.
+            try
+            {
+                PrintForm1.Print();
+            }
+            catch (System.Drawing.Printing.InvalidPrinterException ex)
+            {
+                MessageBox.Show(this, ex.Message, "Print Keys", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void ksBuzzer_Load(object sender, System.EventArgs e)
