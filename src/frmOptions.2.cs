@@ -24,25 +24,24 @@ namespace Rugby_Scoreboard_Standard
             {
                 // The same delegate instance is used for both the removal and the addition.
                 // Removal also matches by target and method, so a fresh delegate would work too.
-                GALRARIX.Options.SoundSelect.DefaultClickedEventHandler obj = ssEndOfTimeout_DefaultClicked;
-                GALRARIX.Options.SoundSelect.DefaultClickedEventHandler obj2 = obj;
-                GALRARIX.Options.SoundSelect.SoundChangedEventHandler obj3 = ssEndOfTimeout_SoundChanged;
+                GALRARIX.Options.SoundSelect.DefaultClickedEventHandler defaultEventHandler = ssEndOfTimeout_DefaultClicked;
+                GALRARIX.Options.SoundSelect.SoundChangedEventHandler changedEventHandler = ssEndOfTimeout_SoundChanged;
 
                 // Handlers are detached from the outgoing control before the field changes.
                 // Without this the old control would keep calling into this form, and reassigning
                 // the same control would subscribe it twice.
                 if (_ssEndOfTimeout != null)
                 {
-                    _ssEndOfTimeout.DefaultClicked -= obj2;
-                    _ssEndOfTimeout.SoundChanged -= obj3;
+                    _ssEndOfTimeout.DefaultClicked -= defaultEventHandler;
+                    _ssEndOfTimeout.SoundChanged -= changedEventHandler;
                 }
                 _ssEndOfTimeout = value;
                 // A null value leaves nothing subscribed, so assigning null detaches the sound
                 // selector completely.
                 if (_ssEndOfTimeout != null)
                 {
-                    _ssEndOfTimeout.DefaultClicked += obj2;
-                    _ssEndOfTimeout.SoundChanged += obj3;
+                    _ssEndOfTimeout.DefaultClicked += defaultEventHandler;
+                    _ssEndOfTimeout.SoundChanged += changedEventHandler;
                 }
             }
         }
@@ -70,22 +69,21 @@ namespace Rugby_Scoreboard_Standard
             {
                 // Both ConfigChanged and RunningChanged are tracked, so the form hears about
                 // configuration edits and start/stop changes separately.
-                GALRARIX.HttpRemote.RemoteOptions.ConfigChangedEventHandler obj = roRemote_ConfigChanged;
-                GALRARIX.HttpRemote.RemoteOptions.ConfigChangedEventHandler obj2 = obj;
-                GALRARIX.HttpRemote.RemoteOptions.RunningChangedEventHandler obj3 = roRemote_RunningChanged;
+                GALRARIX.HttpRemote.RemoteOptions.ConfigChangedEventHandler configEventHandler = roRemote_ConfigChanged;
+                GALRARIX.HttpRemote.RemoteOptions.RunningChangedEventHandler runningEventHandler = roRemote_RunningChanged;
 
                 // The remote options control follows the same detach-then-attach order as the
                 // other controls with events.
                 if (_roRemote != null)
                 {
-                    _roRemote.ConfigChanged -= obj2;
-                    _roRemote.RunningChanged -= obj3;
+                    _roRemote.ConfigChanged -= configEventHandler;
+                    _roRemote.RunningChanged -= runningEventHandler;
                 }
                 _roRemote = value;
                 if (_roRemote != null)
                 {
-                    _roRemote.ConfigChanged += obj2;
-                    _roRemote.RunningChanged += obj3;
+                    _roRemote.ConfigChanged += configEventHandler;
+                    _roRemote.RunningChanged += runningEventHandler;
                 }
             }
         }
@@ -189,16 +187,15 @@ namespace Rugby_Scoreboard_Standard
             {
                 // PictureChanged is the only event taken from the picture selectors. The banner
                 // selector below is wired the same way to its own handler.
-                GALRARIX.Options.PictureSelect.PictureChangedEventHandler obj = psBackgroundPicture_PictureChanged;
-                GALRARIX.Options.PictureSelect.PictureChangedEventHandler obj2 = obj;
+                GALRARIX.Options.PictureSelect.PictureChangedEventHandler changedEventHandler = psBackgroundPicture_PictureChanged;
                 if (_psBackgroundPicture != null)
                 {
-                    _psBackgroundPicture.PictureChanged -= obj2;
+                    _psBackgroundPicture.PictureChanged -= changedEventHandler;
                 }
                 _psBackgroundPicture = value;
                 if (_psBackgroundPicture != null)
                 {
-                    _psBackgroundPicture.PictureChanged += obj2;
+                    _psBackgroundPicture.PictureChanged += changedEventHandler;
                 }
             }
         }
@@ -213,16 +210,15 @@ namespace Rugby_Scoreboard_Standard
             {
                 // Click is used rather than CheckedChanged. Setting Checked from code does not
                 // raise Click, so loading saved values does not run this handler.
-                System.EventHandler obj = chkShowPeriod_Click;
-                System.EventHandler obj2 = obj;
+                System.EventHandler eventHandler = chkShowPeriod_Click;
                 if (_chkShowPeriod != null)
                 {
-                    _chkShowPeriod.Click -= obj2;
+                    _chkShowPeriod.Click -= eventHandler;
                 }
                 _chkShowPeriod = value;
                 if (_chkShowPeriod != null)
                 {
-                    _chkShowPeriod.Click += obj2;
+                    _chkShowPeriod.Click += eventHandler;
                 }
             }
         }
@@ -237,16 +233,15 @@ namespace Rugby_Scoreboard_Standard
             {
                 // Click is used for the debounce check box too, so only user clicks reach the
                 // handler.
-                System.EventHandler obj = chkKeyDebounceEnabled_Click;
-                System.EventHandler obj2 = obj;
+                System.EventHandler eventHandler = chkKeyDebounceEnabled_Click;
                 if (_chkKeyDebounceEnabled != null)
                 {
-                    _chkKeyDebounceEnabled.Click -= obj2;
+                    _chkKeyDebounceEnabled.Click -= eventHandler;
                 }
                 _chkKeyDebounceEnabled = value;
                 if (_chkKeyDebounceEnabled != null)
                 {
-                    _chkKeyDebounceEnabled.Click += obj2;
+                    _chkKeyDebounceEnabled.Click += eventHandler;
                 }
             }
         }
@@ -261,16 +256,15 @@ namespace Rugby_Scoreboard_Standard
             {
                 // ValueChanged on a NumericUpDown is also raised when Value is set from code, so
                 // assigning the delay during setup runs this handler.
-                System.EventHandler obj = nudDuplicateKeyDelay_ValueChanged;
-                System.EventHandler obj2 = obj;
+                System.EventHandler eventHandler = nudDuplicateKeyDelay_ValueChanged;
                 if (_nudDuplicateKeyDelay != null)
                 {
-                    _nudDuplicateKeyDelay.ValueChanged -= obj2;
+                    _nudDuplicateKeyDelay.ValueChanged -= eventHandler;
                 }
                 _nudDuplicateKeyDelay = value;
                 if (_nudDuplicateKeyDelay != null)
                 {
-                    _nudDuplicateKeyDelay.ValueChanged += obj2;
+                    _nudDuplicateKeyDelay.ValueChanged += eventHandler;
                 }
             }
         }
@@ -298,16 +292,15 @@ namespace Rugby_Scoreboard_Standard
             {
                 // The video selectors subscribe to MediaChanging, a before-change event, rather
                 // than an after-change one. Each of the three selectors has its own handler.
-                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj = msVideo3_MediaChanging;
-                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler changingEventHandler = msVideo3_MediaChanging;
                 if (_msVideo3 != null)
                 {
-                    _msVideo3.MediaChanging -= obj2;
+                    _msVideo3.MediaChanging -= changingEventHandler;
                 }
                 _msVideo3 = value;
                 if (_msVideo3 != null)
                 {
-                    _msVideo3.MediaChanging += obj2;
+                    _msVideo3.MediaChanging += changingEventHandler;
                 }
             }
         }
@@ -321,16 +314,15 @@ namespace Rugby_Scoreboard_Standard
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj = msVideo2_MediaChanging;
-                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler changingEventHandler = msVideo2_MediaChanging;
                 if (_msVideo2 != null)
                 {
-                    _msVideo2.MediaChanging -= obj2;
+                    _msVideo2.MediaChanging -= changingEventHandler;
                 }
                 _msVideo2 = value;
                 if (_msVideo2 != null)
                 {
-                    _msVideo2.MediaChanging += obj2;
+                    _msVideo2.MediaChanging += changingEventHandler;
                 }
             }
         }
@@ -344,16 +336,15 @@ namespace Rugby_Scoreboard_Standard
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj = msVideo1_MediaChanging;
-                GALRARIX.Options.MediaSelect.MediaChangingEventHandler obj2 = obj;
+                GALRARIX.Options.MediaSelect.MediaChangingEventHandler changingEventHandler = msVideo1_MediaChanging;
                 if (_msVideo1 != null)
                 {
-                    _msVideo1.MediaChanging -= obj2;
+                    _msVideo1.MediaChanging -= changingEventHandler;
                 }
                 _msVideo1 = value;
                 if (_msVideo1 != null)
                 {
-                    _msVideo1.MediaChanging += obj2;
+                    _msVideo1.MediaChanging += changingEventHandler;
                 }
             }
         }
@@ -451,16 +442,15 @@ namespace Rugby_Scoreboard_Standard
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                GALRARIX.Options.PictureSelect.PictureChangedEventHandler obj = psScoreboardBanner_PictureChanged;
-                GALRARIX.Options.PictureSelect.PictureChangedEventHandler obj2 = obj;
+                GALRARIX.Options.PictureSelect.PictureChangedEventHandler changedEventHandler = psScoreboardBanner_PictureChanged;
                 if (_psScoreboardBanner != null)
                 {
-                    _psScoreboardBanner.PictureChanged -= obj2;
+                    _psScoreboardBanner.PictureChanged -= changedEventHandler;
                 }
                 _psScoreboardBanner = value;
                 if (_psScoreboardBanner != null)
                 {
-                    _psScoreboardBanner.PictureChanged += obj2;
+                    _psScoreboardBanner.PictureChanged += changedEventHandler;
                 }
             } }
             internal virtual RadioButton rbScoreboardTopTitle
@@ -474,16 +464,15 @@ namespace Rugby_Scoreboard_Standard
                 {
                     // Clicks on the title radio button and the banner radio button each go to
                     // their own handler. Setting Checked from code raises neither.
-                    System.EventHandler obj = rbScoreboardTopTitle_Click;
-                    System.EventHandler obj2 = obj;
+                    System.EventHandler eventHandler = rbScoreboardTopTitle_Click;
                     if (_rbScoreboardTopTitle != null)
                     {
-                        _rbScoreboardTopTitle.Click -= obj2;
+                        _rbScoreboardTopTitle.Click -= eventHandler;
                     }
                     _rbScoreboardTopTitle = value;
                     if (_rbScoreboardTopTitle != null)
                     {
-                        _rbScoreboardTopTitle.Click += obj2;
+                        _rbScoreboardTopTitle.Click += eventHandler;
                     }
                 }
             }
@@ -498,16 +487,15 @@ namespace Rugby_Scoreboard_Standard
                 set
                 {
                     // This is TextSelect's own TextChanged handler type, not Control.TextChanged.
-                    GALRARIX.Options.TextSelect.TextChangedEventHandler obj = tsTitle_TextChanged;
-                    GALRARIX.Options.TextSelect.TextChangedEventHandler obj2 = obj;
+                    GALRARIX.Options.TextSelect.TextChangedEventHandler changedEventHandler = tsTitle_TextChanged;
                     if (_tsTitle != null)
                     {
-                        _tsTitle.TextChanged -= obj2;
+                        _tsTitle.TextChanged -= changedEventHandler;
                     }
                     _tsTitle = value;
                     if (_tsTitle != null)
                     {
-                        _tsTitle.TextChanged += obj2;
+                        _tsTitle.TextChanged += changedEventHandler;
                     }
                 }
             }
@@ -520,16 +508,15 @@ namespace Rugby_Scoreboard_Standard
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 set
                 {
-                    System.EventHandler obj = rbScoreboardTopBanner_Click;
-                    System.EventHandler obj2 = obj;
+                    System.EventHandler eventHandler = rbScoreboardTopBanner_Click;
                     if (_rbScoreboardTopBanner != null)
                     {
-                        _rbScoreboardTopBanner.Click -= obj2;
+                        _rbScoreboardTopBanner.Click -= eventHandler;
                     }
                     _rbScoreboardTopBanner = value;
                     if (_rbScoreboardTopBanner != null)
                     {
-                        _rbScoreboardTopBanner.Click += obj2;
+                        _rbScoreboardTopBanner.Click += eventHandler;
                     }
                 }
             }
@@ -568,16 +555,15 @@ namespace Rugby_Scoreboard_Standard
                 {
                     // Programmatic assignments of the increment value also raise ValueChanged, the
                     // same as for the duplicate key delay.
-                    System.EventHandler obj = nudScoreIncrement1Value_ValueChanged;
-                    System.EventHandler obj2 = obj;
+                    System.EventHandler eventHandler = nudScoreIncrement1Value_ValueChanged;
                     if (_nudScoreIncrement1Value != null)
                     {
-                        _nudScoreIncrement1Value.ValueChanged -= obj2;
+                        _nudScoreIncrement1Value.ValueChanged -= eventHandler;
                     }
                     _nudScoreIncrement1Value = value;
                     if (_nudScoreIncrement1Value != null)
                     {
-                        _nudScoreIncrement1Value.ValueChanged += obj2;
+                        _nudScoreIncrement1Value.ValueChanged += eventHandler;
                     }
                 }
             }
@@ -604,16 +590,15 @@ namespace Rugby_Scoreboard_Standard
                 {
                     // The details link is wired through LinkClicked. Removing and re-adding it
                     // keeps exactly one subscription when the label is replaced.
-                    System.Windows.Forms.LinkLabelLinkClickedEventHandler obj = lblScorePlus5Details_LinkClicked;
-                    LinkLabelLinkClickedEventHandler obj2 = obj;
+                    System.Windows.Forms.LinkLabelLinkClickedEventHandler linkClickedEventHandler = lblScorePlus5Details_LinkClicked;
                     if (_lblScorePlus5Details != null)
                     {
-                        _lblScorePlus5Details.LinkClicked -= obj2;
+                        _lblScorePlus5Details.LinkClicked -= linkClickedEventHandler;
                     }
                     _lblScorePlus5Details = value;
                     if (_lblScorePlus5Details != null)
                     {
-                        _lblScorePlus5Details.LinkClicked += obj2;
+                        _lblScorePlus5Details.LinkClicked += linkClickedEventHandler;
                     }
                 }
             }
