@@ -452,156 +452,157 @@ namespace Rugby_Scoreboard_Standard
                 {
                     _psScoreboardBanner.PictureChanged += changedEventHandler;
                 }
-            } }
-            internal virtual RadioButton rbScoreboardTopTitle
+            }
+        }
+        internal virtual RadioButton rbScoreboardTopTitle
+        {
+            get
             {
-                get
+                return _rbScoreboardTopTitle;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // Clicks on the title radio button and the banner radio button each go to
+                // their own handler. Setting Checked from code raises neither.
+                System.EventHandler eventHandler = rbScoreboardTopTitle_Click;
+                if (_rbScoreboardTopTitle != null)
                 {
-                    return _rbScoreboardTopTitle;
+                    _rbScoreboardTopTitle.Click -= eventHandler;
                 }
-                [MethodImpl(MethodImplOptions.Synchronized)]
-                set
+                _rbScoreboardTopTitle = value;
+                if (_rbScoreboardTopTitle != null)
                 {
-                    // Clicks on the title radio button and the banner radio button each go to
-                    // their own handler. Setting Checked from code raises neither.
-                    System.EventHandler eventHandler = rbScoreboardTopTitle_Click;
-                    if (_rbScoreboardTopTitle != null)
-                    {
-                        _rbScoreboardTopTitle.Click -= eventHandler;
-                    }
-                    _rbScoreboardTopTitle = value;
-                    if (_rbScoreboardTopTitle != null)
-                    {
-                        _rbScoreboardTopTitle.Click += eventHandler;
-                    }
+                    _rbScoreboardTopTitle.Click += eventHandler;
                 }
             }
-            internal virtual GALRARIX.Options.TextSelect tsTitle
+        }
+        internal virtual GALRARIX.Options.TextSelect tsTitle
+        {
+            get
             {
-                get
-                {
-                    return _tsTitle;
-                }
+                return _tsTitle;
+            }
 
-                [MethodImpl(MethodImplOptions.Synchronized)]
-                set
-                {
-                    // This is TextSelect's own TextChanged handler type, not Control.TextChanged.
-                    GALRARIX.Options.TextSelect.TextChangedEventHandler changedEventHandler = tsTitle_TextChanged;
-                    if (_tsTitle != null)
-                    {
-                        _tsTitle.TextChanged -= changedEventHandler;
-                    }
-                    _tsTitle = value;
-                    if (_tsTitle != null)
-                    {
-                        _tsTitle.TextChanged += changedEventHandler;
-                    }
-                }
-            }
-            internal virtual RadioButton rbScoreboardTopBanner
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
             {
-                get
+                // This is TextSelect's own TextChanged handler type, not Control.TextChanged.
+                GALRARIX.Options.TextSelect.TextChangedEventHandler changedEventHandler = tsTitle_TextChanged;
+                if (_tsTitle != null)
                 {
-                    return _rbScoreboardTopBanner;
+                    _tsTitle.TextChanged -= changedEventHandler;
                 }
-                [MethodImpl(MethodImplOptions.Synchronized)]
-                set
+                _tsTitle = value;
+                if (_tsTitle != null)
                 {
-                    System.EventHandler eventHandler = rbScoreboardTopBanner_Click;
-                    if (_rbScoreboardTopBanner != null)
-                    {
-                        _rbScoreboardTopBanner.Click -= eventHandler;
-                    }
-                    _rbScoreboardTopBanner = value;
-                    if (_rbScoreboardTopBanner != null)
-                    {
-                        _rbScoreboardTopBanner.Click += eventHandler;
-                    }
+                    _tsTitle.TextChanged += changedEventHandler;
                 }
             }
-            internal virtual GALRARIX.Options.KeySelect ksScoreVisitorPlus5
+        }
+        internal virtual RadioButton rbScoreboardTopBanner
+        {
+            get
             {
-                get
-                {
-                    return _ksScoreVisitorPlus5;
-                }
-                [MethodImpl(MethodImplOptions.Synchronized)]
-                set
-                {
-                    _ksScoreVisitorPlus5 = value;
-                }
+                return _rbScoreboardTopBanner;
             }
-            internal virtual GALRARIX.Options.KeySelect ksScoreHomePlus5
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
             {
-                get
+                System.EventHandler eventHandler = rbScoreboardTopBanner_Click;
+                if (_rbScoreboardTopBanner != null)
                 {
-                    return _ksScoreHomePlus5;
+                    _rbScoreboardTopBanner.Click -= eventHandler;
                 }
-                [MethodImpl(MethodImplOptions.Synchronized)]
-                set
+                _rbScoreboardTopBanner = value;
+                if (_rbScoreboardTopBanner != null)
                 {
-                    _ksScoreHomePlus5 = value;
+                    _rbScoreboardTopBanner.Click += eventHandler;
                 }
             }
-            internal virtual NumericUpDown nudScoreIncrement1Value
+        }
+        internal virtual GALRARIX.Options.KeySelect ksScoreVisitorPlus5
+        {
+            get
             {
-                get
-                {
-                    return _nudScoreIncrement1Value;
-                }
-                [MethodImpl(MethodImplOptions.Synchronized)]
-                set
-                {
-                    // Programmatic assignments of the increment value also raise ValueChanged, the
-                    // same as for the duplicate key delay.
-                    System.EventHandler eventHandler = nudScoreIncrement1Value_ValueChanged;
-                    if (_nudScoreIncrement1Value != null)
-                    {
-                        _nudScoreIncrement1Value.ValueChanged -= eventHandler;
-                    }
-                    _nudScoreIncrement1Value = value;
-                    if (_nudScoreIncrement1Value != null)
-                    {
-                        _nudScoreIncrement1Value.ValueChanged += eventHandler;
-                    }
-                }
+                return _ksScoreVisitorPlus5;
             }
-            internal virtual Label lblScoreIncrement1Value
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
             {
-                get
-                {
-                    return _lblScoreIncrement1Value;
-                }
-                [MethodImpl(MethodImplOptions.Synchronized)]
-                set
-                {
-                    _lblScoreIncrement1Value = value;
-                }
+                _ksScoreVisitorPlus5 = value;
             }
-            internal virtual LinkLabel lblScorePlus5Details
+        }
+        internal virtual GALRARIX.Options.KeySelect ksScoreHomePlus5
+        {
+            get
             {
-                get
+                return _ksScoreHomePlus5;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _ksScoreHomePlus5 = value;
+            }
+        }
+        internal virtual NumericUpDown nudScoreIncrement1Value
+        {
+            get
+            {
+                return _nudScoreIncrement1Value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // Programmatic assignments of the increment value also raise ValueChanged, the
+                // same as for the duplicate key delay.
+                System.EventHandler eventHandler = nudScoreIncrement1Value_ValueChanged;
+                if (_nudScoreIncrement1Value != null)
                 {
-                    return _lblScorePlus5Details;
+                    _nudScoreIncrement1Value.ValueChanged -= eventHandler;
                 }
-                [MethodImpl(MethodImplOptions.Synchronized)]
-                set
+                _nudScoreIncrement1Value = value;
+                if (_nudScoreIncrement1Value != null)
                 {
-                    // The details link is wired through LinkClicked. Removing and re-adding it
-                    // keeps exactly one subscription when the label is replaced.
-                    System.Windows.Forms.LinkLabelLinkClickedEventHandler linkClickedEventHandler = lblScorePlus5Details_LinkClicked;
-                    if (_lblScorePlus5Details != null)
-                    {
-                        _lblScorePlus5Details.LinkClicked -= linkClickedEventHandler;
-                    }
-                    _lblScorePlus5Details = value;
-                    if (_lblScorePlus5Details != null)
-                    {
-                        _lblScorePlus5Details.LinkClicked += linkClickedEventHandler;
-                    }
+                    _nudScoreIncrement1Value.ValueChanged += eventHandler;
                 }
             }
+        }
+        internal virtual Label lblScoreIncrement1Value
+        {
+            get
+            {
+                return _lblScoreIncrement1Value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _lblScoreIncrement1Value = value;
+            }
+        }
+        internal virtual LinkLabel lblScorePlus5Details
+        {
+            get
+            {
+                return _lblScorePlus5Details;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // The details link is wired through LinkClicked. Removing and re-adding it
+                // keeps exactly one subscription when the label is replaced.
+                System.Windows.Forms.LinkLabelLinkClickedEventHandler linkClickedEventHandler = lblScorePlus5Details_LinkClicked;
+                if (_lblScorePlus5Details != null)
+                {
+                    _lblScorePlus5Details.LinkClicked -= linkClickedEventHandler;
+                }
+                _lblScorePlus5Details = value;
+                if (_lblScorePlus5Details != null)
+                {
+                    _lblScorePlus5Details.LinkClicked += linkClickedEventHandler;
+                }
+            }
+        }
 
         /// <summary>
         /// Runs once the form has finished closing. Settings are written only when the dialog
