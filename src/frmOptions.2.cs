@@ -852,7 +852,7 @@ namespace Rugby_Scoreboard_Standard
             ScoreBannerColorT.ResetControls();
         }
 
-        private void ColorSelect6_Load(object sender, System.EventArgs e)
+        private void csBackground_Load(object sender, System.EventArgs e)
         {
 
         }

@@ -923,9 +923,9 @@ namespace Rugby_Scoreboard_Standard
       [MethodImpl(MethodImplOptions.Synchronized)]
       set
       {
-        // The background selector's Load event is routed to ColorSelect6_Load. Renaming either the
+        // The background selector's Load event is routed to csBackground_Load. Renaming either the
         // property or the handler means updating this delegate.
-        EventHandler eventHandler = new EventHandler(ColorSelect6_Load);
+        EventHandler eventHandler = new EventHandler(csBackground_Load);
         if (this._csBackground != null)
           this._csBackground.Load -= eventHandler;
         _csBackground = value;
