@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace Rugby_Scoreboard_Standard
 {
     partial class frmOptions : System.Windows.Forms.Form
@@ -423,7 +421,7 @@ namespace Rugby_Scoreboard_Standard
             // Label11
             // 
             this.Label11.AutoSize = true;
-            this.Label11.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold | global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label11.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold | global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label11.Location = new global::System.Drawing.Point(406, 228);
             this.Label11.Name = "Label11";
             this.Label11.Size = new global::System.Drawing.Size(128, 13);
@@ -433,7 +431,7 @@ namespace Rugby_Scoreboard_Standard
             // Label10
             // 
             this.Label10.AutoSize = true;
-            this.Label10.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold | global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label10.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold | global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label10.Location = new global::System.Drawing.Point(77, 228);
             this.Label10.Name = "Label10";
             this.Label10.Size = new global::System.Drawing.Size(114, 13);
@@ -557,7 +555,7 @@ namespace Rugby_Scoreboard_Standard
             // Label1
             // 
             this.Label1.AutoSize = true;
-            this.Label1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label1.Location = new global::System.Drawing.Point(295, 12);
             this.Label1.Name = "Label1";
             this.Label1.Size = new global::System.Drawing.Size(186, 13);
@@ -839,7 +837,7 @@ namespace Rugby_Scoreboard_Standard
             // Label5
             // 
             this.Label5.AutoSize = true;
-            this.Label5.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold | global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label5.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold | global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label5.Location = new global::System.Drawing.Point(547, 52);
             this.Label5.Name = "Label5";
             this.Label5.Size = new global::System.Drawing.Size(53, 13);
@@ -849,7 +847,7 @@ namespace Rugby_Scoreboard_Standard
             // Label6
             // 
             this.Label6.AutoSize = true;
-            this.Label6.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold | global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label6.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold | global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label6.Location = new global::System.Drawing.Point(168, 52);
             this.Label6.Name = "Label6";
             this.Label6.Size = new global::System.Drawing.Size(59, 13);
@@ -953,7 +951,7 @@ namespace Rugby_Scoreboard_Standard
             // lblScoreIncrement1Value
             // 
             this.lblScoreIncrement1Value.AutoSize = true;
-            this.lblScoreIncrement1Value.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.lblScoreIncrement1Value.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.lblScoreIncrement1Value.Location = new global::System.Drawing.Point(451, 348);
             this.lblScoreIncrement1Value.Name = "lblScoreIncrement1Value";
             this.lblScoreIncrement1Value.Size = new global::System.Drawing.Size(186, 13);
@@ -989,7 +987,7 @@ namespace Rugby_Scoreboard_Standard
             // rbScoreboardTopTitle
             // 
             this.rbScoreboardTopTitle.AutoSize = true;
-            this.rbScoreboardTopTitle.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.rbScoreboardTopTitle.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.rbScoreboardTopTitle.Location = new global::System.Drawing.Point(11, 26);
             this.rbScoreboardTopTitle.Name = "rbScoreboardTopTitle";
             this.rbScoreboardTopTitle.Size = new global::System.Drawing.Size(119, 17);
@@ -1017,7 +1015,7 @@ namespace Rugby_Scoreboard_Standard
             // rbScoreboardTopBanner
             // 
             this.rbScoreboardTopBanner.AutoSize = true;
-            this.rbScoreboardTopBanner.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.rbScoreboardTopBanner.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.rbScoreboardTopBanner.Location = new global::System.Drawing.Point(11, 49);
             this.rbScoreboardTopBanner.Name = "rbScoreboardTopBanner";
             this.rbScoreboardTopBanner.Size = new global::System.Drawing.Size(137, 17);
@@ -1057,7 +1055,7 @@ namespace Rugby_Scoreboard_Standard
             // lblDuplicateKeyDelay
             // 
             this.lblDuplicateKeyDelay.AutoSize = true;
-            this.lblDuplicateKeyDelay.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.lblDuplicateKeyDelay.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.lblDuplicateKeyDelay.Location = new global::System.Drawing.Point(472, 402);
             this.lblDuplicateKeyDelay.Name = "lblDuplicateKeyDelay";
             this.lblDuplicateKeyDelay.Size = new global::System.Drawing.Size(168, 13);
@@ -1109,7 +1107,7 @@ namespace Rugby_Scoreboard_Standard
             this.tsTimeOutLength.Size = new global::System.Drawing.Size(190, 20);
             this.tsTimeOutLength.TabIndex = 4;
             this.tsTimeOutLength.Time = global::System.TimeSpan.Parse("00:00:00");
-            this.tsTimeOutLength.TimeFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.tsTimeOutLength.TimeFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.tsTimeOutLength.TimeLabel = "Timeout length:";
             // 
             // chkSaveWindowState
@@ -1170,7 +1168,7 @@ namespace Rugby_Scoreboard_Standard
             // Label4
             // 
             this.Label4.AutoSize = true;
-            this.Label4.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label4.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label4.Location = new global::System.Drawing.Point(196, 178);
             this.Label4.Name = "Label4";
             this.Label4.Size = new global::System.Drawing.Size(56, 13);
@@ -1180,7 +1178,7 @@ namespace Rugby_Scoreboard_Standard
             // Label3
             // 
             this.Label3.AutoSize = true;
-            this.Label3.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label3.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.Label3.Location = new global::System.Drawing.Point(145, 178);
             this.Label3.Name = "Label3";
             this.Label3.Size = new global::System.Drawing.Size(51, 13);
@@ -1209,7 +1207,7 @@ namespace Rugby_Scoreboard_Standard
             this.tsPeriodLength.Size = new global::System.Drawing.Size(190, 20);
             this.tsPeriodLength.TabIndex = 3;
             this.tsPeriodLength.Time = global::System.TimeSpan.Parse("00:00:00");
-            this.tsPeriodLength.TimeFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.tsPeriodLength.TimeFont = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.tsPeriodLength.TimeLabel = "Period duration:";
             // 
             // chkShowControlScreen
@@ -1310,7 +1308,7 @@ namespace Rugby_Scoreboard_Standard
             this.GroupBox2.Controls.Add(this.csNameForecolorVisitor);
             this.GroupBox2.Controls.Add(this.csNameBackcolorVisitor);
             this.GroupBox2.Controls.Add(this.csScoreForecolorVisitor);
-            this.GroupBox2.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.GroupBox2.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.GroupBox2.Location = new global::System.Drawing.Point(396, 188);
             this.GroupBox2.Name = "GroupBox2";
             this.GroupBox2.Size = new global::System.Drawing.Size(292, 148);
@@ -1323,7 +1321,7 @@ namespace Rugby_Scoreboard_Standard
             this.csScoreBackcolorVisitor.BackColor = global::System.Drawing.Color.Transparent;
             this.csScoreBackcolorVisitor.ChangeButtonText = "Change";
             this.csScoreBackcolorVisitor.ColorLabel = "Score background:";
-            this.csScoreBackcolorVisitor.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.csScoreBackcolorVisitor.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.csScoreBackcolorVisitor.Location = new global::System.Drawing.Point(162, 89);
             this.csScoreBackcolorVisitor.Name = "csScoreBackcolorVisitor";
             this.csScoreBackcolorVisitor.SelectedColor = global::System.Drawing.Color.Empty;
@@ -1335,7 +1333,7 @@ namespace Rugby_Scoreboard_Standard
             this.csNameForecolorVisitor.BackColor = global::System.Drawing.Color.Transparent;
             this.csNameForecolorVisitor.ChangeButtonText = "Change";
             this.csNameForecolorVisitor.ColorLabel = "Name foreground:";
-            this.csNameForecolorVisitor.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.csNameForecolorVisitor.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.csNameForecolorVisitor.Location = new global::System.Drawing.Point(19, 24);
             this.csNameForecolorVisitor.Name = "csNameForecolorVisitor";
             this.csNameForecolorVisitor.SelectedColor = global::System.Drawing.Color.Empty;
@@ -1347,7 +1345,7 @@ namespace Rugby_Scoreboard_Standard
             this.csNameBackcolorVisitor.BackColor = global::System.Drawing.Color.Transparent;
             this.csNameBackcolorVisitor.ChangeButtonText = "Change";
             this.csNameBackcolorVisitor.ColorLabel = "Name background:";
-            this.csNameBackcolorVisitor.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.csNameBackcolorVisitor.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.csNameBackcolorVisitor.Location = new global::System.Drawing.Point(19, 89);
             this.csNameBackcolorVisitor.Name = "csNameBackcolorVisitor";
             this.csNameBackcolorVisitor.SelectedColor = global::System.Drawing.Color.Empty;
@@ -1359,7 +1357,7 @@ namespace Rugby_Scoreboard_Standard
             this.csScoreForecolorVisitor.BackColor = global::System.Drawing.Color.Transparent;
             this.csScoreForecolorVisitor.ChangeButtonText = "Change";
             this.csScoreForecolorVisitor.ColorLabel = "Score foreground:";
-            this.csScoreForecolorVisitor.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.csScoreForecolorVisitor.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.csScoreForecolorVisitor.Location = new global::System.Drawing.Point(162, 24);
             this.csScoreForecolorVisitor.Name = "csScoreForecolorVisitor";
             this.csScoreForecolorVisitor.SelectedColor = global::System.Drawing.Color.Empty;
@@ -1372,7 +1370,7 @@ namespace Rugby_Scoreboard_Standard
             this.GroupBox1.Controls.Add(this.csNameForecolorHome);
             this.GroupBox1.Controls.Add(this.csNameBackcolorHome);
             this.GroupBox1.Controls.Add(this.csScoreForecolorHome);
-            this.GroupBox1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.GroupBox1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.GroupBox1.Location = new global::System.Drawing.Point(60, 188);
             this.GroupBox1.Name = "GroupBox1";
             this.GroupBox1.Size = new global::System.Drawing.Size(292, 148);
@@ -1385,7 +1383,7 @@ namespace Rugby_Scoreboard_Standard
             this.csScoreBackcolorHome.BackColor = global::System.Drawing.Color.Transparent;
             this.csScoreBackcolorHome.ChangeButtonText = "Change";
             this.csScoreBackcolorHome.ColorLabel = "Score background:";
-            this.csScoreBackcolorHome.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.csScoreBackcolorHome.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.csScoreBackcolorHome.Location = new global::System.Drawing.Point(164, 89);
             this.csScoreBackcolorHome.Name = "csScoreBackcolorHome";
             this.csScoreBackcolorHome.SelectedColor = global::System.Drawing.Color.Empty;
@@ -1397,7 +1395,7 @@ namespace Rugby_Scoreboard_Standard
             this.csNameForecolorHome.BackColor = global::System.Drawing.Color.Transparent;
             this.csNameForecolorHome.ChangeButtonText = "Change";
             this.csNameForecolorHome.ColorLabel = "Name foreground:";
-            this.csNameForecolorHome.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.csNameForecolorHome.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.csNameForecolorHome.Location = new global::System.Drawing.Point(19, 24);
             this.csNameForecolorHome.Name = "csNameForecolorHome";
             this.csNameForecolorHome.SelectedColor = global::System.Drawing.Color.Empty;
@@ -1409,7 +1407,7 @@ namespace Rugby_Scoreboard_Standard
             this.csNameBackcolorHome.BackColor = global::System.Drawing.Color.Transparent;
             this.csNameBackcolorHome.ChangeButtonText = "Change";
             this.csNameBackcolorHome.ColorLabel = "Name background:";
-            this.csNameBackcolorHome.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.csNameBackcolorHome.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.csNameBackcolorHome.Location = new global::System.Drawing.Point(19, 89);
             this.csNameBackcolorHome.Name = "csNameBackcolorHome";
             this.csNameBackcolorHome.SelectedColor = global::System.Drawing.Color.Empty;
@@ -1421,7 +1419,7 @@ namespace Rugby_Scoreboard_Standard
             this.csScoreForecolorHome.BackColor = global::System.Drawing.Color.Transparent;
             this.csScoreForecolorHome.ChangeButtonText = "Change";
             this.csScoreForecolorHome.ColorLabel = "Score foreground:";
-            this.csScoreForecolorHome.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.csScoreForecolorHome.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             this.csScoreForecolorHome.Location = new global::System.Drawing.Point(164, 24);
             this.csScoreForecolorHome.Name = "csScoreForecolorHome";
             this.csScoreForecolorHome.SelectedColor = global::System.Drawing.Color.Empty;
@@ -1430,7 +1428,7 @@ namespace Rugby_Scoreboard_Standard
             // 
             // btnResetScoreBannerColors
             // 
-            this.btnResetScoreBannerColors.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            this.btnResetScoreBannerColors.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             this.btnResetScoreBannerColors.Location = new global::System.Drawing.Point(510, 389);
             this.btnResetScoreBannerColors.Name = "btnResetScoreBannerColors";
             this.btnResetScoreBannerColors.Size = new global::System.Drawing.Size(178, 23);
